@@ -1,0 +1,55 @@
+namespace TerraExplorerX
+{
+  /// <summary>
+  /// Implicit values follow declaration order from 0, so new members may only be added at the end.
+  /// OT_UNDEFINED is 0 and is therefore what default gives.
+  /// </summary>
+  public enum ObjectTypeCode
+  {
+    OT_UNDEFINED,
+    OT_POLYLINE,
+    OT_POLYGON,
+    OT_RECTANGLE,
+    OT_REGULAR_POLYGON,
+    OT_CIRCLE,
+    OT_3D_POLYGON,
+    OT_BUILDING,
+    OT_BOX,
+    OT_PYRAMID,
+    OT_CYLINDER,
+    OT_CONE,
+    OT_ELLIPSE,
+    OT_ARC,
+    OT_ARROW,
+    OT_3D_ARROW,
+    OT_SPHERE,
+    OT_MODEL,
+    OT_LABEL,
+    OT_LOCATION,
+    OT_TREE_HOTLINK,
+    OT_ROUTE,
+    OT_MESSAGE,
+    OT_DYNAMIC,
+    OT_IMAGE_LABEL,
+    OT_THREAT_DOME,
+    OT_IMAGERY_LAYER,
+    OT_TERRAIN_VIDEO,
+    OT_POINT_CLOUD,
+    OT_ELEVATION_LAYER,
+    OT_TERRAIN_MODIFIER,
+    OT_TERRAIN_HOLE,
+    OT_POPUP_MESSAGE,
+    OT_FEATURE,
+    OT_PRESENTATION,
+    OT_ANALYSIS_LOS,
+    OT_FEATURE_LAYER,
+    OT_FEATURE_GROUP,
+    OT_3D_MESH_LAYER,
+    OT_3D_MESH_FEATURE_LAYER,
+    OT_KML_LAYER,
+    OT_3D_VIEWSHED,
+    OT_CONTOUR_MAP,
+    OT_SLOPE_MAP,
+    OT_EFFECT,
+  }
+}

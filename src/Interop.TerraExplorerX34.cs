@@ -1,0 +1,11 @@
+namespace TerraExplorerX
+{
+  /// <summary>
+  /// Mouse click is 0.
+  /// </summary>
+  public enum PresentationStepContinue
+  {
+    PSC_MOUSECLICK,
+    PSC_WAIT,
+  }
+}
