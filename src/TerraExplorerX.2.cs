@@ -5,7 +5,7 @@ namespace TerraExplorerX
     /// <summary>
     /// The unit codes run from 0 (AU_METER) to 5 (AU_YARD). AU_UNDEFINED is -1.
     /// </summary>
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0009
+    public enum AltitudeUnitCode
     {
         /// <summary>
         /// The -1 sits outside the counted run, so a check such as value &gt;= 0 tells apart a set
@@ -20,7 +20,7 @@ namespace TerraExplorerX
         AU_YARD = (AU_INCHE + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0010
+    public enum DynamicMotionStyle
     {
         MOTION_GROUND_VEHICLE = 0,
         MOTION_AIRPLANE = (MOTION_GROUND_VEHICLE + 1),
@@ -29,7 +29,7 @@ namespace TerraExplorerX
         MOTION_MANUAL = (MOTION_HOVER + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0011
+    public enum DynamicObjectType
     {
         DYNAMIC_3D_MODEL = 0,
         DYNAMIC_TEXT_LABEL = (DYNAMIC_3D_MODEL + 1),
@@ -56,7 +56,7 @@ namespace TerraExplorerX
         LM_AXIS_AUTOPITCH_TEXTUP = (LM_AXIS_AUTOPITCH + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0014
+    public enum EditItemFlags
     {
         EDIT_ITEM_USE_PROPERTY = 0,
         EDIT_ITEM = (EDIT_ITEM_USE_PROPERTY + 1),
@@ -75,14 +75,14 @@ namespace TerraExplorerX
         LAYER_ANNOTATION = (LAYER_FEATURE + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0016
+    public enum AccuracyLevel
     {
         ACCURACY_NORMAL = 0,
         ACCURACY_BEST_FROM_MEMORY = (ACCURACY_NORMAL + 1),
         ACCURACY_FORCE_BEST_RENDERED = (ACCURACY_BEST_FROM_MEMORY + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0017
+    public enum AltitudeTypeCode
     {
         ATC_TERRAIN_RELATIVE = 0,
         ATC_PIVOT_RELATIVE = (ATC_TERRAIN_RELATIVE + 1),
@@ -135,7 +135,7 @@ namespace TerraExplorerX
         ROOFTOP_ANGULAR = (ROOFTOP_FLAT + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0023
+    public enum FaceFillTypeCode
     {
         /// <summary>
         /// FACE_UNDEFINED is -1. The fill kinds start at 0.
@@ -146,7 +146,7 @@ namespace TerraExplorerX
         FACE_TERRAIN_TEXTURE = (FACE_TEXTURE + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0024
+    public enum BuildingStyleCode
     {
         BS_STRETCH_TERRAIN = 0,
         BS_POLYGONS = (BS_STRETCH_TERRAIN + 1),
@@ -186,7 +186,7 @@ namespace TerraExplorerX
         CPT_DF_RGB = (CPT_DF_INTENSITY + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0029
+    public enum ElevationBehaviorMode
     {
         EB_REPLACE = 0,
         EB_BELOW = (EB_REPLACE + 1),
@@ -194,20 +194,20 @@ namespace TerraExplorerX
         EB_OFFSET = (EB_ABOVE + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0030
+    public enum StreamLayerStatus
     {
         SLS_NOT_STREAMED_LAYER = 0,
         SLS_STREAMING = (SLS_NOT_STREAMED_LAYER + 1),
         SLS_STREAM_PAUSED = (SLS_STREAMING + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0031
+    public enum PropertyValueType
     {
         PROPERTY_VALUE = 0,
         PROPERTY_CLASSIFICATION = (PROPERTY_VALUE + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0032
+    public enum SphereStyle
     {
         SPHERE_NORMAL = 0,
         SPHERE_UPPER_HALF = (SPHERE_NORMAL + 1),
@@ -233,7 +233,7 @@ namespace TerraExplorerX
         ROOT = (PREVIOUSVISIBLE + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0034
+    public enum SortType
     {
         SORT_ALPHABETICALLY_AZ = 0,
         SORT_ALPHABETICALLY_ZA = (SORT_ALPHABETICALLY_AZ + 1),
@@ -241,7 +241,7 @@ namespace TerraExplorerX
         SORT_NO_SORT = (SORT_BY_TYPE + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0035
+    public enum GroupIconIndex
     {
         /// <summary>
         /// The group kinds are counted from 0 (GROUP_PLAIN) to 14 (GROUP_TXT). Every value depends
@@ -264,7 +264,7 @@ namespace TerraExplorerX
         GROUP_TXT = (GROUP_POLYGON + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0036
+    public enum ReloadMethod
     {
         RELOAD_REFRESH = 0,
         RELOAD_AT_VIEW = (RELOAD_REFRESH + 1),
@@ -313,7 +313,7 @@ namespace TerraExplorerX
         GPS_MODE_NONE = 999,
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0041
+    public enum HeightStyleCode
     {
         /// <summary>
         /// Pairs of names share a value here: HSC_TERRAIN_RELATIVE and HS_POLYGON_TERRAIN_RELATIVE
@@ -490,7 +490,7 @@ namespace TerraExplorerX
         LMP_DISABLE_ALL = -1,
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0059
+    public enum WorldPointType
     {
         /// <summary>
         /// From WPT_PRIMITIVE on, each member holds one bit: 4, 8 (WPT_ANIM is 4 * 2), then 0x10 up
@@ -539,7 +539,7 @@ namespace TerraExplorerX
         CS_MAIN = (CS_DOCK_FLOAT + 1),
     }
 
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0001_0064_0062
+    public enum ContainerOperation
     {
         CO_ADDED = 0,
         CO_REMOVED = (CO_ADDED + 1),
@@ -661,7 +661,7 @@ namespace TerraExplorerX
     /// <summary>
     /// The geometry kind codes run from 0 (SG_POINT) to 6 (SG_MULTIPOLYGON).
     /// </summary>
-    public enum __MIDL___MIDL_itf_TerraExplorerX_0002_0186_0001
+    public enum SGGeometryTypeId
     {
         SG_POINT = 0,
         SG_LINESTRING = (SG_POINT + 1),
