@@ -9,7 +9,7 @@ namespace TerraExplorerX
     /// order sets the vtable slots. Moving, inserting or deleting a member shifts every later call
     /// onto the wrong native method.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1100), Guid("9051A771-F08B-4D31-A75A-3F956C102CC5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("9051A771-F08B-4D31-A75A-3F956C102CC5")]
     public interface IFeatureLayer65 : TerraExplorerX.ITerraExplorerObject65
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TerraExplorerX
     /// Same slot layout as the 65 interface but with its own IID. The member order must match the
     /// native vtable exactly, and any mismatch calls the wrong method.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1100), Guid("C194FCCE-0D52-4D86-8A07-0ABE7F83CED5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("C194FCCE-0D52-4D86-8A07-0ABE7F83CED5")]
     public interface IFeatureLayer66 : TerraExplorerX.ITerraExplorerObject66
     {
         /// <summary>

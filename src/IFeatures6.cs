@@ -8,7 +8,7 @@ namespace TerraExplorerX
     /// <summary>
     /// Adapts a COM collection to IEnumerable so foreach works on it from .NET.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1100), Guid("84CE9DF4-65AD-11D5-85C1-0001023952C1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("84CE9DF4-65AD-11D5-85C1-0001023952C1")]
     public interface IFeatures6 : IEnumerable
     {
         /// <summary>

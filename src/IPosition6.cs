@@ -12,7 +12,7 @@ namespace TerraExplorerX
     /// IDispatch by the DispId values below.
     /// </summary>
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("84CE9DA8-65AD-11D5-85C1-0001023952C1")]
     public interface IPosition6
     {

@@ -10,7 +10,7 @@ namespace TerraExplorerX
     /// and returned as IPosition61, so the two interfaces do not mix without a QueryInterface cast.
     /// TypeLibType 4352 marks it dual, reachable by vtable and IDispatch.
     /// </summary>
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [ComImport]
     [Guid("D07EA287-8748-4687-B5A7-8F10F874CA3D")]
     public interface IPosition61

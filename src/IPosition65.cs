@@ -10,7 +10,7 @@ namespace TerraExplorerX
     /// Arguments and results are typed IPosition65, so instances of other position interfaces need
     /// a QueryInterface cast first. Marked dual by TypeLibType 4352.
     /// </summary>
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("C4C9983B-1D59-4BCB-B595-564A13640162")]
     [ComImport]
     public interface IPosition65

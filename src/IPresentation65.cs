@@ -6,7 +6,7 @@ namespace TerraExplorerX {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("163B93CC-023A-43D3-83BA-4DD0D5A02DF8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4352)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IPresentation65 : TerraExplorerX.ITerraExplorerObject65 {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace TerraExplorerX;
 /// inserting members breaks calls.
 /// </summary>
 [Guid("775FDF4A-7296-458F-A280-16F97C93ACBF")]
-[TypeLibType((short)4352)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
 [ComImport]
 public interface IPresentation66 : ITerraExplorerObject66
 {

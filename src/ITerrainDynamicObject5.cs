@@ -9,7 +9,7 @@ namespace TerraExplorerX {
     /// reordered, inserted or removed. Any such change would make every later member call the wrong
     /// native slot.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4352)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("84CE9D90-65AD-11D5-85C1-0001023952C1")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ITerrainDynamicObject5 : TerraExplorerX.ITerrainColoredObject5  {

@@ -9,7 +9,7 @@ namespace TerraExplorerX {
     ///</summary>
     [GuidAttribute("84CE9D52-65AD-11D5-85C1-0001023952C1")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4352)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [ComImport()]
     public interface ITerrainEllipse2 : ITerrainRegularPolygon2 {
         

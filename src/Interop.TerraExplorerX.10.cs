@@ -9,7 +9,7 @@ namespace TerraExplorerX {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("123D988F-E743-454A-8D2A-CB439FF03A0A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4352)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IPresentation61 : ITerraExplorerObject61 {
         
         /// <summary>

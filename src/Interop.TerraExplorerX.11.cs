@@ -11,7 +11,7 @@ namespace TerraExplorerX
     /// </summary>
     [Guid("84CE9D79-65AD-11D5-85C1-0001023952C1")]
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ITerraExplorerMessage5 : ITerraExplorerObject5
     {
         /// <summary>
@@ -248,7 +248,7 @@ namespace TerraExplorerX
     /// </summary>
     [Guid("84CE9DD4-65AD-11D5-85C1-0001023952C1")]
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ITerraExplorerMessage6 : ITerraExplorerObject6
     {
         [DispId(1610743808)]
@@ -376,7 +376,7 @@ namespace TerraExplorerX
     /// </summary>
     [Guid("97731A2E-A45A-4E69-A16F-FA8D55C5FC57")]
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ITerraExplorerMessage61 : ITerraExplorerObject61
     {
         [DispId(1610743808)]
@@ -493,7 +493,7 @@ namespace TerraExplorerX
     /// </summary>
     [Guid("4EC66F97-BA58-4B4C-B0DF-F70AC977C00F")]
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ITerraExplorerMessage65 : ITerraExplorerObject65
     {
         [DispId(1610743808)]

@@ -6,7 +6,7 @@ namespace TerraExplorerX {
     ///</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("84CE9D4D-65AD-11D5-85C1-0001023952C1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4352)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ITerrain3DPolygon2 : TerraExplorerX.ITerrainPolyline2 {
         
         /// <summary>

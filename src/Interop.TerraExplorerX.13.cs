@@ -9,7 +9,7 @@ namespace TerraExplorerX {
     /// member is declared again here in full.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4352)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("84CE9D4F-65AD-11D5-85C1-0001023952C1")]
     public interface ITerrain3DRectBase2 : ITerrainRectangle2 {
         

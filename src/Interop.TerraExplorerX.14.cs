@@ -9,7 +9,7 @@ namespace TerraExplorerX {
     /// HRESULT is thrown as an exception, because no member uses PreserveSig.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)((System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("84CE9D53-65AD-11D5-85C1-0001023952C1")]
     public interface ITerrainArc2 : TerraExplorerX.ITerrainEllipse2 {
         

@@ -8,7 +8,7 @@ namespace TerraExplorerX {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("84CE9D7E-65AD-11D5-85C1-0001023952C1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4352)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ITerrainColoredObject5 : ITerrainObject5 {
         
         /// <summary>
@@ -342,7 +342,7 @@ namespace TerraExplorerX {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("84CE9D5C-65AD-11D5-85C1-0001023952C1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4352)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface ITerrainDynamicObject2 : ITerrainObject2 {
         
         /// <summary>

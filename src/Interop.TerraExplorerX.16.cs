@@ -12,7 +12,7 @@ namespace TerraExplorerX
     /// </summary>
     [Guid("84CE9DCF-65AD-11D5-85C1-0001023952C1")]
     [ComImport()]
-    [TypeLibType(((short)(4352)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ITerrainLocation6 : TerraExplorerX.ITerraExplorerObject6 {
         /// <summary>
         /// DispIds 1610743808 onward are the automatic ids for inherited members, 0x60020000 and
@@ -130,7 +130,7 @@ namespace TerraExplorerX
     /// </summary>
     [Guid("869C1C2E-65DC-4BEC-9CE5-F66561F2535D")]
     [ComImport()]
-    [TypeLibType(((short)(4352)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ITerrainLocation61 : TerraExplorerX.ITerraExplorerObject61 {
         [DispId(1610743808)]
         string ID {
@@ -219,7 +219,7 @@ namespace TerraExplorerX
     /// </summary>
     [Guid("7B4F7B45-75B0-4F96-807D-DEC83A62E1CE")]
     [ComImport()]
-    [TypeLibType(((short)(4352)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ITerrainLocation65 : TerraExplorerX.ITerraExplorerObject65 {
         [DispId(1610743808)]
         string ID {
@@ -306,7 +306,7 @@ namespace TerraExplorerX
     /// </summary>
     [Guid("CF518E74-64F7-470B-A250-11988880ADED")]
     [ComImport()]
-    [TypeLibType(((short)(4352)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ITerrainLocation66 : TerraExplorerX.ITerraExplorerObject66 {
         [DispId(1610743808)]
         string ID {

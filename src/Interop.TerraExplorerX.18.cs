@@ -6,7 +6,7 @@ namespace TerraExplorerX
     /// ITerrainColoredObject5, or calls reach the wrong slot.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(4352))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.Guid("84CE9D81-65AD-11D5-85C1-0001023952C1")]
     public interface ITerrainPrimitive5 : ITerrainColoredObject5
     {

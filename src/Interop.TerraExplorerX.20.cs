@@ -9,7 +9,7 @@ namespace TerraExplorerX
   /// </summary>
   [Guid("2CDE0FF4-168E-483B-9D0A-2FCA7D49DB2F")]
   [ComImport]
-  [TypeLibType(4352)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
   public interface IWindow65
   {
     /// <summary>

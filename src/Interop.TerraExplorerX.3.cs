@@ -18,11 +18,11 @@ namespace TerraExplorerX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("TerraExplorerX.LONG_PTR")]
-        long CreateGroup([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =(long)0);
+        long CreateGroup([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("TerraExplorerX.LONG_PTR")]
-        long CreateLockedGroup([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =(long)0);
+        long CreateLockedGroup([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         
@@ -58,7 +58,7 @@ namespace TerraExplorerX
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         
-        void SetGroupColor([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In] int GroupColor =(int)16777215);
+        void SetGroupColor([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In] int GroupColor =16777215);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         
@@ -87,11 +87,11 @@ namespace TerraExplorerX
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("TerraExplorerX.LONG_PTR")]
-        new long CreateGroup([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =(long)0);
+        new long CreateGroup([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("TerraExplorerX.LONG_PTR")]
-        new long CreateLockedGroup([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =(long)0);
+        new long CreateLockedGroup([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         
@@ -127,7 +127,7 @@ namespace TerraExplorerX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         
-        new void SetGroupColor([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In] int GroupColor =(int)16777215);
+        new void SetGroupColor([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In] int GroupColor =16777215);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         
@@ -155,7 +155,7 @@ namespace TerraExplorerX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         
-        void SetGroupLocation([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In] double X, [In] double Y, [In] double Height, [In] double Distance, [In] double Yaw =(double)0, [In] double Pitch =(double)-50, [In] int Flags =(int)0);
+        void SetGroupLocation([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In] double X, [In] double Y, [In] double Height, [In] double Distance, [In] double Yaw =0, [In] double Pitch =-50, [In] int Flags =0);
         
         /// <summary>
         /// Each out value comes back as a VARIANT boxed into object, so callers must unbox or
@@ -171,14 +171,14 @@ namespace TerraExplorerX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: ComAliasName("TerraExplorerX.LONG_PTR")]
-        long CreateLockedGroupEx([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =(long)0, [In, ComAliasName("TerraExplorerX.GroupIconIndex")] GroupIconIndex Index =GroupIconIndex.GROUP_PLAIN);
+        long CreateLockedGroupEx([In][MarshalAs(UnmanagedType.BStr)] string GroupName, [In, ComAliasName("TerraExplorerX.LONG_PTR")] long ParentGroupID =0, [In, ComAliasName("TerraExplorerX.GroupIconIndex")] GroupIconIndex Index =GroupIconIndex.GROUP_PLAIN);
         
         /// <summary>
         /// ActivationParam defaults to -1 when omitted.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         
-        void SetActivationCode([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In, ComAliasName("TerraExplorerX.ActionCode")] ActionCode ACode, [In] int ActivationParam =(int)-1);
+        void SetActivationCode([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In, ComAliasName("TerraExplorerX.ActionCode")] ActionCode ACode, [In] int ActivationParam =-1);
         
         /// <summary>
         /// Both results arrive as boxed VARIANTs and have to be converted to ActionCode and int by
@@ -217,6 +217,6 @@ namespace TerraExplorerX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         
-        void ReloadLayer([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In, ComAliasName("TerraExplorerX.ReloadMethod")] ReloadMethod Method =ReloadMethod.RELOAD_REFRESH, [In] double CenterX =(double)0, [In] double CenterY =(double)0, [In] double Radius =(double)0);
+        void ReloadLayer([In, ComAliasName("TerraExplorerX.LONG_PTR")] long GroupID, [In, ComAliasName("TerraExplorerX.ReloadMethod")] ReloadMethod Method =ReloadMethod.RELOAD_REFRESH, [In] double CenterX =0, [In] double CenterY =0, [In] double Radius =0);
     }
 }

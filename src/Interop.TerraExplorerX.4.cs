@@ -9,9 +9,9 @@ namespace TerraExplorerX {
     /// compile time.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("84CE9D74-65AD-11D5-85C1-0001023952C1")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IInformationTree5 : TerraExplorerX.IInformationTree3 {
         
         /// <summary>
@@ -235,7 +235,7 @@ namespace TerraExplorerX {
     /// the vtable and IDispatch.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("84CE9E17-65AD-11D5-85C1-0001023952C1")]
     public interface IKMLLayer65 : TerraExplorerX.ITerraExplorerObject65 {
         
@@ -343,7 +343,7 @@ namespace TerraExplorerX {
     /// interface. Changes to one do not carry over to the other.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4352)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("252C85BC-B3A9-4AB3-9429-6FF9C31DEABA")]
     public interface IKMLLayer66 : TerraExplorerX.ITerraExplorerObject66 {
         

@@ -9,7 +9,7 @@ namespace TerraExplorerX
     /// below must stay in this exact order and count. Inserting, removing or reordering one shifts
     /// every later slot, and calls then land on the wrong native method.
     /// </summary>
-    [TypeLibType(256), ComImport, Guid("84CE9D9B-65AD-11D5-85C1-0001023952C1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, Guid("84CE9D9B-65AD-11D5-85C1-0001023952C1"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IObjectManager51 : IObjectManager5
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace TerraExplorerX
     using System.Runtime.InteropServices;
 
     /// <summary>The IPosition66 interface defines the behavior of the Position66 object. This object can be used to specify a geospatial position in a scene, within its current coordinate system. It can also be used to specify an orientation with a yaw, pitch and roll angle and follows the current navigation mode's rotation order.</summary>
-    [Guid("43784CA0-4578-4CA5-BA4C-CFD20C602AC5"), TypeLibType((short) 0x1100)]
+    [Guid("43784CA0-4578-4CA5-BA4C-CFD20C602AC5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [ComImport]
     public interface IPosition66
     {

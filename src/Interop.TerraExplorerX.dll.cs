@@ -9,7 +9,7 @@ namespace TerraExplorerX {
     /// removing or reordering members breaks calls into the native object.
     /// </summary>
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("AB64D052-319D-4218-8F4C-F450C3146A23")]
     public interface IFeatures61 : System.Collections.IEnumerable {
         /// <summary>
@@ -45,7 +45,7 @@ namespace TerraExplorerX {
     }
     
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("99A60C8D-161D-42F3-8271-0ABB3DFDCFED")]
     public interface IFeatures65 : System.Collections.IEnumerable {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -67,7 +67,7 @@ namespace TerraExplorerX {
     }
     
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("5457FB0D-6D7B-47CA-8AF3-FE91313BDCE6")]
     public interface IFeatures66 : System.Collections.IEnumerable {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -94,7 +94,7 @@ namespace TerraExplorerX {
     /// interfaces.
     /// </summary>
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("84CE9DB9-65AD-11D5-85C1-0001023952C1")]
     public interface IFillStyle6 {
         [DispId(1610743808)]
@@ -120,7 +120,7 @@ namespace TerraExplorerX {
     }
     
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("D47B0889-1730-4653-917D-20B90E03D144")]
     public interface IFillStyle61 {
         [DispId(1610743808)]
@@ -142,7 +142,7 @@ namespace TerraExplorerX {
     }
     
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("FD4B7686-C87A-4697-A9FF-38ECB0F12DC0")]
     public interface IFillStyle65 {
         [DispId(1610743808)]
@@ -164,7 +164,7 @@ namespace TerraExplorerX {
     }
     
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("0879546F-D306-48D2-965E-4EF6D6741F8B")]
     public interface IFillStyle66 {
         [DispId(1610743808)]
@@ -190,7 +190,7 @@ namespace TerraExplorerX {
     /// vtable layout is shared by all of them.
     /// </summary>
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("84CE9DF5-65AD-11D5-85C1-0001023952C1")]
     public interface IGeometry {
         [DispId(1610743808)]
@@ -267,7 +267,7 @@ namespace TerraExplorerX {
     }
     
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("84CE9DFC-65AD-11D5-85C1-0001023952C1")]
     public interface IGeometryCollection : IGeometry, System.Collections.IEnumerable {
         /// <summary>
@@ -390,7 +390,7 @@ namespace TerraExplorerX {
     }
     
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("84CE9E03-65AD-11D5-85C1-0001023952C1")]
     public interface IGeometryCreator {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -435,7 +435,7 @@ namespace TerraExplorerX {
     /// ahead of the ones declared here.
     /// </summary>
     [ComImport]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("84CE9D7A-65AD-11D5-85C1-0001023952C1")]
     public interface IInfoTreeItem5 : ITerraExplorerObject5 {
         [DispId(1610743808)]

@@ -9,7 +9,7 @@ namespace TerraExplorerX
   /// </summary>
   [Guid("6CAFF7CD-6A8B-44AC-B122-14F48D42AD1A")]
   [ComImport]
-  [TypeLibType(4352)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
   public interface IWindow66
   {
     /// <summary>

@@ -8,7 +8,7 @@ namespace TerraExplorerX
   /// </summary>
   [Guid("84CE9E00-65AD-11D5-85C1-0001023952C1")]
   [ComImport]
-  [TypeLibType(4352)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
   public interface IWks
   {
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,7 +9,7 @@ namespace TerraExplorerX
   /// </summary>
   [Guid("84CE9DAC-65AD-11D5-85C1-0001023952C1")]
   [ComImport]
-  [TypeLibType(4352)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
   public interface IWorldPointInfo6
   {
     /// <summary>DISPID=1610743808</summary>

@@ -8,7 +8,7 @@ namespace TerraExplorerX
   /// </summary>
   [Guid("08A31960-73B4-4ADE-ABE1-87BFF8054E00")]
   [ComImport]
-  [TypeLibType(4352)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
   public interface IWorldPointInfo61
   {
     /// <summary>DISPID=1610743808</summary>

@@ -8,7 +8,7 @@ namespace TerraExplorerX
   /// </summary>
   [Guid("88335A81-C65B-474B-BE9F-E0BBE43F32A5")]
   [ComImport]
-  [TypeLibType(4352)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
   public interface IWorldPointInfo65
   {
     /// <summary>DISPID=1610743808</summary>

@@ -9,7 +9,7 @@ namespace TerraExplorerX
   /// </summary>
   [Guid("966592F6-FE3D-4311-97FA-4555CB23BFC0")]
   [ComImport]
-  [TypeLibType(4352)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
   public interface IWorldPointInfo66
   {
     /// <summary>DISPID=1610743808</summary>

@@ -9,7 +9,7 @@ namespace TerraExplorerX
     /// by slot position rather than by name or DispId. Inserting, removing or reordering a member
     /// shifts every later call onto the wrong native method.
     /// </summary>
-    [ComImport, TypeLibType(4352), Guid("84CE9D95-65AD-11D5-85C1-0001023952C1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation), Guid("84CE9D95-65AD-11D5-85C1-0001023952C1")]
     public interface ILayer5 : IInfoTreeItem5
     {
         [DispId(0x60020000)]
@@ -119,7 +119,7 @@ namespace TerraExplorerX
     /// Newer layer interface with its own Guid; it does not derive from IInfoTreeItem5 the way
     /// ILayer5 does. Its member order is likewise fixed to the native vtable layout.
     /// </summary>
-    [ComImport, Guid("84CE9DED-65AD-11D5-85C1-0001023952C1"), TypeLibType(4352)]
+    [ComImport, Guid("84CE9DED-65AD-11D5-85C1-0001023952C1"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface ILayer6
     {
         [DispId(0x60020000)]
